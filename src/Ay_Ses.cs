@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public partial class AyıSes : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	/// <summary>
+	/// Plays the bear sound when this object is clicked; needs a collider.
+	/// </summary>
+	void OnMouseDown()
+	{
+		ayı.Play();
+	}
+
+}

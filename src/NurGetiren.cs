@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class NurGetiren : MonoBehaviour {
+
+	void OnMouseEnter()
+	{
+		// The flag makes the material swap happen once; later hovers change nothing.
+		if(!Aydinlik)
+		{
+			renderer.material = aydinlikMateryal;
+			Aydinlik = true;
+		}
+		
+		
+	}
+}

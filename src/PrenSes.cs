@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public partial class PrenSes : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	/// <summary>
+	/// Plays the prince sound on click; the object needs a collider.
+	/// </summary>
+	void OnMouseDown()
+	{
+		prens.Play();
+	}
+
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public partial class SaksıSes : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+			
+	/// <summary>
+	/// Plays the pot sound on click; the object needs a collider.
+	/// </summary>
+	void OnMouseDown()
+	{
+		saksı.Play();
+	}
+}
