@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class AyıSes : MonoBehaviour {
+	public AudioSource ayı;
 
 	// Use this for initialization
 	void Start () {

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class CameraSwitcher : MonoBehaviour {
+	public GameObject[] plane;
+	int current;
 	// Use this for initialization
 	void Start () {	
 	

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Controller : MonoBehaviour {
+	public GameObject spot;
 
 	// Use this for initialization
 	void Start () {

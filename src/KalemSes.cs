@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class KalemSes : MonoBehaviour {
+	public AudioSource kalem;
 
 	// Use this for initialization
 	void Start () {

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class NurGetiren : MonoBehaviour {
+	public Material aydinlikMateryal;
+	bool Aydinlik;
 
 	void OnMouseEnter()
 	{

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class PrenSes : MonoBehaviour {
+	public AudioSource prens;
 
 	// Use this for initialization
 	void Start () {

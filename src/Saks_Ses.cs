@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class SaksıSes : MonoBehaviour {
+	public AudioSource saksı;
 
 	// Use this for initialization
 	void Start () {

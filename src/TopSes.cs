@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class TopSes : MonoBehaviour {
+	public AudioSource ball;
 
 	// Use this for initialization
 	void Start () {
