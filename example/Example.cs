@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 
-// Plays the engine's part: builds the scene and feeds it one line of input a frame.
 public class Example {
 	public Camera camera = new Camera();
 	public GameObject spot = new GameObject();
