@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class AyıSes : MonoBehaviour {
+public class AyıSes : MonoBehaviour {
 	public AudioSource ayı;
 
 	// Use this for initialization

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CameraSwitcher : MonoBehaviour {
+public class CameraSwitcher : MonoBehaviour {
 	public GameObject[] plane;
 	int current;
 	// Use this for initialization

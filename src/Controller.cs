@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Controller : MonoBehaviour {
+public class Controller : MonoBehaviour {
 	public GameObject spot;
 
 	// Use this for initialization

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class KalemSes : MonoBehaviour {
+public class KalemSes : MonoBehaviour {
 	public AudioSource kalem;
 
 	// Use this for initialization

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class NurGetiren : MonoBehaviour {
+public class NurGetiren : MonoBehaviour {
 	public Material aydinlikMateryal;
 	bool Aydinlik;
 

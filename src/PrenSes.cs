@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PrenSes : MonoBehaviour {
+public class PrenSes : MonoBehaviour {
 	public AudioSource prens;
 
 	// Use this for initialization

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SaksıSes : MonoBehaviour {
+public class SaksıSes : MonoBehaviour {
 	public AudioSource saksı;
 
 	// Use this for initialization

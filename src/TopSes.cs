@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class TopSes : MonoBehaviour {
+public class TopSes : MonoBehaviour {
 	public AudioSource ball;
 
 	// Use this for initialization
